@@ -11,6 +11,16 @@ using HarmonyLib;
 
 namespace WKForceRoachless
 {
+    /*
+     * Identity constants read by the BepInPlugin attribute on PluginClass.
+     */
+    public static class Plugin
+    {
+        public const string name = "noroach";
+        public const string guid = "modauthor.wk.forcenoroach";
+        public const string version = "0.0.0";
+    }
+
     [BepInPlugin(Plugin.guid, Plugin.name, Plugin.version)]
     public class PluginClass : BaseUnityPlugin
     {
